@@ -9,6 +9,10 @@ namespace SAT.Shared.Helpers
         public InfoCertificateResponseData data { get; set; }
     }
 
+    public class InfoCertificateResponseData
+    {
+    }
+
     public class VerifyCertificateResponse : BaseResponse
     {
         public string data { get; set; }
