@@ -35,8 +35,8 @@ namespace SAT.Shared.Handlers
             return new T
             {
                 status = "error",
-                message = message is null ? e.Message : message,
-                data = !(exceptionErrorDetail is null)  ? exceptionErrorDetail : e.StackTrace.Trim()
+                message = message ?? e.Message,
+                data = exceptionErrorDetail ?? e.StackTrace.Trim()
             };
         }
     }
