@@ -10,19 +10,19 @@ namespace SAT.Shared.Handlers
     {
         internal static T GetResponse(Exception e)
         {
-            return TryGetResponse(e);
+            return BuildResponse(e);
         }
 
         internal static T GetResponse(Exception e, string message)
         {
-            return TryGetResponse(e, message);
+            return BuildResponse(e, message);
         }
 
         /// <summary>
         /// Builds the uniform error response; the detail from ResponseHelper takes priority, and
         /// the exception message only fills an empty detail when a caller message replaced it.
         /// </summary>
-        private static T TryGetResponse(Exception e, string message = null)
+        private static T BuildResponse(Exception e, string message = null)
         {
             var exceptionErrorDetail = ResponseHelper<Exception>.GetErrorDetail(e);
             if (string.IsNullOrEmpty(exceptionErrorDetail) && !string.IsNullOrEmpty(message))
